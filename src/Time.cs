@@ -42,8 +42,8 @@ namespace Shift_Manager
 		{
 			// Pads single digits, so 9 hours 5 minutes gives "09:05"; negative values are not
 			// padded.
-			String hours = (phour < 10)	? "0" + Convert.ToString(phour)		: Convert.ToString(phour);
-			String mins  = (pminute < 10)	? "0" + Convert.ToString(pminute)	: Convert.ToString(pminute);
+			String hours = (phour >= 0 && phour < 10)	? "0" + Convert.ToString(phour)		: Convert.ToString(phour);
+			String mins  = (pminute >= 0 && pminute < 10)	? "0" + Convert.ToString(pminute)	: Convert.ToString(pminute);
 
 			return hours + ":" + mins;
 		}
